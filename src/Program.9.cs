@@ -6,8 +6,6 @@ namespace DB更新ツール
 {
     static partial class Program
     {
-        public const string Title = "DB更新ツール";
-
         public static void DB更新ツール_0000206xxx_20160830_01()
         {
             try

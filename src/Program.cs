@@ -7,7 +7,7 @@ using System.IO;
 
 namespace DB更新ツール
 {
-    internal static class Program
+    internal static partial class Program
     {
         public const string Title = "DB更新ツール";
 
