@@ -15,7 +15,7 @@ namespace DB更新ツール
 			{
 				var sqlFormatArguments = new Dictionary< string, string >();
 
-				using(var cn = new SqlConnection("Data Source=localhost;Initial Catalog=dramevelSQL;Persist Security Info=True;User ID=sa;Password=<password>;"))
+				using(var cn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["dramevelSQL"].ConnectionString))
 				using(var cm = new SqlCommand())
 				{
 					cn.Open();

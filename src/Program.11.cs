@@ -23,7 +23,7 @@ namespace DB更新ツール
             {
                 // The connection is disposed when this block exits, including when it leaves
                 // through an exception, which returns it to the pool.
-                using (var cn = new SqlConnection("Data Source=localhost;Initial Catalog=dramevelSQL;Persist Security Info=True;User ID=sa;Password=<password>;"))
+                using (var cn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["dramevelSQL"].ConnectionString))
                 {
                     // Open throws if the server is unreachable. The catch below logs that as an
                     // exception, and no SQL runs.
@@ -132,7 +132,7 @@ end
             };
             try
             {
-                using (var cn = new SqlConnection("Data Source=localhost;Initial Catalog=dramevelSQL;Persist Security Info=True;User ID=sa;Password=<password>;"))
+                using (var cn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["dramevelSQL"].ConnectionString))
                 {
                     cn.Open();
                     using (var command = new SqlCommand())
@@ -183,7 +183,7 @@ end
             };
             try
             {
-                using (var cn = new SqlConnection("Data Source=localhost;Initial Catalog=dramevelSQL;Persist Security Info=True;User ID=sa;Password=<password>;"))
+                using (var cn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["dramevelSQL"].ConnectionString))
                 {
                     cn.Open();
                     using (var command = new SqlCommand())

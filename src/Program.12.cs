@@ -17,7 +17,7 @@ namespace DB更新ツール
                 // No placeholders are supplied, so ReplaceSql gets an empty map for this batch.
                 var dictionary = new Dictionary<string, string>();
 
-                var connectionString = "Data Source=localhost;Initial Catalog=astaffSQL;Persist Security Info=True;User ID=sa;Password=<password>;";
+                var connectionString = System.Configuration.ConfigurationManager.ConnectionStrings["astaffSQL"].ConnectionString;
                 using (var connect = new SqlConnection(connectionString))
                 {
                     // Open throws if the local server or database is unreachable. The catch below
@@ -313,7 +313,7 @@ end
             {
                 var dictionary = new Dictionary<string, string>();
 
-                var connectionString = "Data Source=localhost;Initial Catalog=astaffSQL;Persist Security Info=True;User ID=sa;Password=<password>;";
+                var connectionString = System.Configuration.ConfigurationManager.ConnectionStrings["astaffSQL"].ConnectionString;
                 using (var connect = new SqlConnection(connectionString))
                 {
                     connect.Open();

@@ -18,10 +18,10 @@ namespace DB更新ツール
             {
                 // Stays empty; it exists only to be passed to ReplaceSql below.
                 var 標準置換 = new Dictionary<string, string>();
-                // Data Source=localhost points at the SQL Server on the machine running the tool.
+                // The .config's Data Source=localhost is the SQL Server on the machine running the tool.
                 // The shop check therefore reads that machine's own 管理テーブル, and only that
                 // machine's 技術商品マスタ can be changed.
-                using (var con = new SqlConnection("Data Source=localhost;Initial Catalog=dramevelSQL;Persist Security Info=True;User ID=sa;Password=<password>;"))
+                using (var con = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["dramevelSQL"].ConnectionString))
                 {
                     // A failure to open (server not reachable, login refused) throws here and goes
                     // straight to the catch. In that case neither 開始 nor the SQL appears in the

@@ -13,7 +13,7 @@ public static void DB更新ツール_0000231xxx_20160315_01()
 	{
 		// Passed to ReplaceSql below even though nothing is ever added to it.
 		Dictionary<string, string> param = new Dictionary<string, string>();
-		using (SqlConnection cn = new SqlConnection("Data Source=localhost;Initial Catalog=astaffSQL;Persist Security Info=True;User ID=sa;Password=<password>;"))
+		using (SqlConnection cn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["astaffSQL"].ConnectionString))
 		using (SqlCommand cm = new SqlCommand())
 		{
 			cn.Open();

@@ -21,7 +21,7 @@ namespace DB更新ツール
                 var ps = new Dictionary<string, string>();
                 // The connection is disposed at the end of the using block, even when the batch
                 // throws.
-                using (var cn = new System.Data.SqlClient.SqlConnection("Data Source=localhost;Initial Catalog=dramevelSQL;Persist Security Info=True;User ID=sa;Password=<password>;"))
+                using (var cn = new System.Data.SqlClient.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["dramevelSQL"].ConnectionString))
                 {
                     cn.Open();
                     using (var cm = new System.Data.SqlClient.SqlCommand())
@@ -278,7 +278,7 @@ end
             try
             {
                 var ps = new Dictionary<string, string>();
-                using (var cn = new System.Data.SqlClient.SqlConnection("Data Source=localhost;Initial Catalog=dramevelSQL;Persist Security Info=True;User ID=sa;Password=<password>;"))
+                using (var cn = new System.Data.SqlClient.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["dramevelSQL"].ConnectionString))
                 {
                     cn.Open();
                     using (var cm = new System.Data.SqlClient.SqlCommand())
@@ -444,7 +444,7 @@ end
             try
             {
                 var ps = new Dictionary<string, string>();
-                using (var cn = new System.Data.SqlClient.SqlConnection("Data Source=localhost;Initial Catalog=dramevelSQL;Persist Security Info=True;User ID=sa;Password=<password>;"))
+                using (var cn = new System.Data.SqlClient.SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["dramevelSQL"].ConnectionString))
                 {
                     cn.Open();
                     using (var cm = new System.Data.SqlClient.SqlCommand())

@@ -28,7 +28,7 @@ namespace DB更新ツール
                 #region 準備、作業実行、片付け
                 Dictionary<string, string> 辞書 = new Dictionary<string, string>();
 
-                using (SqlConnection 接続 = new SqlConnection("Data Source=localhost;Initial Catalog=astaffSQL;Persist Security Info=True;User ID=sa;Password=YOUR_PASSWORD;"))
+                using (SqlConnection 接続 = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["astaffSQL"].ConnectionString))
                 {
                     接続.Open();
                     using (SqlCommand 実行委託 = new SqlCommand())
@@ -115,7 +115,7 @@ namespace DB更新ツール
                 #region 準備、作業実行、片付け
                 Dictionary<string, string> 辞書 = new Dictionary<string, string>();
 
-                using (SqlConnection 接続 = new SqlConnection("Data Source=localhost;Initial Catalog=astaffSQL;Persist Security Info=True;User ID=sa;Password=YOUR_PASSWORD;"))
+                using (SqlConnection 接続 = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["astaffSQL"].ConnectionString))
                 {
                     接続.Open();
                     using (SqlCommand 実行委託 = new SqlCommand())

@@ -14,7 +14,7 @@ namespace DB更新ツール {
       try {
         var 置換ダクト = new Dictionary<string, string>() {
         };
-        using (SqlConnection cn = new SqlConnection("Data Source=localhost;Initial Catalog=dramevelSQL;Persist Security Info=True;User ID=sa;Password=<password>;"))
+        using (SqlConnection cn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["dramevelSQL"].ConnectionString))
         {
         cn.Open();
           using (SqlCommand cmd = new SqlCommand()) {
@@ -242,7 +242,7 @@ end
       try {
         var 置換ダクト = new Dictionary<string, string>() {
         };
-        using (SqlConnection cn = new SqlConnection("Data Source=localhost;Initial Catalog=dramevelSQL;Persist Security Info=True;User ID=sa;Password=<password>;"))
+        using (SqlConnection cn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["dramevelSQL"].ConnectionString))
         {
         cn.Open();
           using (SqlCommand cmd = new SqlCommand()) {

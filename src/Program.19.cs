@@ -10,7 +10,7 @@ namespace DB更新ツール
 			try {
 				var parameters = new Dictionary<string, string>();
 				// Targets the local astaffSQL database.
-				using (var connection = new SqlConnection("Data Source=localhost;Initial Catalog=astaffSQL;Persist Security Info=True;User ID=sa;Password=PASSWORD_PLACEHOLDER;")) {
+				using (var connection = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["astaffSQL"].ConnectionString)) {
 					connection.Open();
 					using (var command = new SqlCommand()) {
 						// Joining with line breaks is required: the "--" lines would otherwise
@@ -605,7 +605,7 @@ namespace DB更新ツール
 		{
 			try {
 				var parameters = new Dictionary<string, string>();
-				using (var connection = new SqlConnection("Data Source=localhost;Initial Catalog=astaffSQL;Persist Security Info=True;User ID=sa;Password=PASSWORD_PLACEHOLDER;")) {
+				using (var connection = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["astaffSQL"].ConnectionString)) {
 					connection.Open();
 					using (var command = new SqlCommand()) {
 						// On these slips the whole payment is on the card, with 現金 and プリペイド set

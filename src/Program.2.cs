@@ -15,7 +15,7 @@ namespace DB更新ツール {
         public static void DB更新ツール_0000271xxx_20170928_01() {
             try {
                 var mapParam = new Dictionary<string, string>();
-                using (var conn = new SqlConnection("Data Source=localhost;Initial Catalog=astaffSQL;Persist Security Info=True;User ID=sa;Password=YOUR_PASSWORD;")) {
+                using (var conn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["astaffSQL"].ConnectionString)) {
                     conn.Open();
                     using (var command = new SqlCommand()) {
                         // The join matches every row of the same 伝票コード whose numbering differs, so
@@ -60,7 +60,7 @@ end
         public static void DB更新ツール_0000247xxx_20170920_01() {
             try {
                 var mapParam = new Dictionary<string, string>();
-                using (var conn = new SqlConnection("Data Source=localhost;Initial Catalog=astaffSQL;Persist Security Info=True;User ID=sa;Password=YOUR_PASSWORD;")) {
+                using (var conn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["astaffSQL"].ConnectionString)) {
                     conn.Open();
                     using (var command = new SqlCommand()) {
                         // string.Format is called with no arguments, so any brace added to this
@@ -96,7 +96,7 @@ end
         public static void DB更新ツール_0000247xxx_20170915_01() {
             try {
                 var mapParam = new Dictionary<string, string>();
-                using (var conn = new SqlConnection("Data Source=localhost;Initial Catalog=astaffSQL;Persist Security Info=True;User ID=sa;Password=YOUR_PASSWORD;")) {
+                using (var conn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["astaffSQL"].ConnectionString)) {
                     conn.Open();
                     using (var command = new SqlCommand()) {
                         string procedureName = string.Format(@"
@@ -127,7 +127,7 @@ end
         public static void DB更新ツール_0000247xxx_20170831_01() {
             try {
                 var mapParam = new Dictionary<string, string>();
-                using (var conn = new SqlConnection("Data Source=localhost;Initial Catalog=astaffSQL;Persist Security Info=True;User ID=sa;Password=YOUR_PASSWORD;")) {
+                using (var conn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["astaffSQL"].ConnectionString)) {
                     conn.Open();
                     using (var command = new SqlCommand()) {
                         string procedureName = string.Format(@"
@@ -158,7 +158,7 @@ end
         public static void DB更新ツール_0000247xxx_20170821_01() {
             try {
                 var mapParam = new Dictionary<string, string>();
-                using (var conn = new SqlConnection("Data Source=localhost;Initial Catalog=astaffSQL;Persist Security Info=True;User ID=sa;Password=YOUR_PASSWORD;")) {
+                using (var conn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["astaffSQL"].ConnectionString)) {
                     conn.Open();
                     using (var command = new SqlCommand()) {
                         // COMPRESSION fails on SQL Server editions that do not support backup
@@ -194,7 +194,7 @@ end
         public static void DB更新ツール_0000247xxx_20170803_01() {
             try {
                 var mapParam = new Dictionary<string, string>();
-                using (var conn = new SqlConnection("Data Source=localhost;Initial Catalog=astaffSQL;Persist Security Info=True;User ID=sa;Password=YOUR_PASSWORD;")) {
+                using (var conn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["astaffSQL"].ConnectionString)) {
                     conn.Open();
                     using (var command = new SqlCommand()) {
                         // The timestamp comes from DateTime.Now.ToString() with the current

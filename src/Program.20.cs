@@ -72,7 +72,7 @@ end
 ";
 				// The dictionary is passed empty, so ReplaceSql gets no substitutions from here.
 				var dict = new Dictionary<string, string>();
-				using (var cn = new SqlConnection("Data Source=localhost;Initial Catalog=astaffSQL;Persist Security Info=True;User ID=YOUR_USER;Password=YOUR_PASSWORD;"))
+				using (var cn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["astaffSQL"].ConnectionString))
 				using (var cm = new SqlCommand()) {
 					cn.Open();
 					cm.Connection = cn;
@@ -181,7 +181,7 @@ end
 ";
 				// As in the previous method, no substitutions are supplied.
 				var dict = new Dictionary<string, string>();
-				using (var cn = new SqlConnection("Data Source=localhost;Initial Catalog=astaffSQL;Persist Security Info=True;User ID=YOUR_USER;Password=YOUR_PASSWORD;"))
+				using (var cn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["astaffSQL"].ConnectionString))
 				using (var cm = new SqlCommand()) {
 					cn.Open();
 					cm.Connection = cn;

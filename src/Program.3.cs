@@ -28,7 +28,7 @@ namespace DB更新ツール
                 // The connection always targets the instance on the same machine, so the tool has
                 // to run on the store's own server. The using block disposes the connection even
                 // when the catch below is reached.
-                using (var conn = new SqlConnection("Data Source=localhost;Initial Catalog=astaffSQL;Persist Security Info=True;User ID=sa;Password=YOUR_PASSWORD;"))
+                using (var conn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["astaffSQL"].ConnectionString))
                 {
                     // Opening can throw if the server or database is unreachable. That exception
                     // goes straight to the catch, before anything has been logged for this step.

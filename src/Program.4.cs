@@ -15,7 +15,7 @@ namespace DB更新ツール
 			try
 			{
 	            var p = new Dictionary<string, string>();
-				using (var cn = new SqlConnection("Data Source=localhost;Initial Catalog=astaffSQL;Persist Security Info=True;User ID=sa;Password=YOUR_PASSWORD;"))
+				using (var cn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["astaffSQL"].ConnectionString))
 	            using (var cm = new SqlCommand())
 	            {
 	                cn.Open();

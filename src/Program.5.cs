@@ -451,7 +451,7 @@ end
 
                 // The using blocks close and dispose the command and the connection before the
                 // catch below runs, including when Open or the execution throws.
-                using (var SqlConnection = new SqlConnection("Data Source=localhost;Initial Catalog=astaffSQL;Persist Security Info=True;User ID=sa;Password=<password>;"))
+                using (var SqlConnection = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["astaffSQL"].ConnectionString))
                 {
                     // If the server cannot be reached, Open throws. The exception goes straight to
                     // the catch, and nothing has been logged for this run yet.

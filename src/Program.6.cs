@@ -27,7 +27,7 @@ namespace DB更新ツール
                 Dictionary<string, string> aDic = new Dictionary<string, string>();
                 // The using blocks close and dispose the connection and command even when an
                 // exception leaves this block.
-                using (SqlConnection scn = new SqlConnection(@"Data Source=localhost;Initial Catalog=astaffSQL;Persist Security Info=True;User ID=sa;Password=YOUR_PASSWORD;"))
+                using (SqlConnection scn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["astaffSQL"].ConnectionString))
                 {
                     // Opening can throw if the local server or the catalog is unreachable. That
                     // exception lands in the catch below, before anything is logged as started.

@@ -28,7 +28,7 @@ namespace DB更新ツール
                 // sits inside the SQL rather than here, so this step can run on any shop's
                 // machine. On a database that belongs to another store it opens, runs the check
                 // and changes nothing.
-                using (SqlConnection conn = new SqlConnection("Data Source=localhost;Initial Catalog=dramevelSQL;Persist Security Info=True;User ID=sa;Password=<password>;"))
+                using (SqlConnection conn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["dramevelSQL"].ConnectionString))
                 {
                     // Open is outside the inner try scope but inside the outer one. If the server
                     // or catalog is unreachable, the exception goes to the catch below and is

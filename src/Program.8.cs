@@ -23,7 +23,7 @@ namespace DB更新ツール
 			try
 			{
 				System.Collections.Generic.Dictionary<string, string> 置換変数 = new System.Collections.Generic.Dictionary<string, string>();
-				using (SqlConnection 接続 = new SqlConnection("Data Source=localhost;Initial Catalog=astaffSQL;Persist Security Info=True;User ID=sa;Password=YOUR_PASSWORD;"))
+				using (SqlConnection 接続 = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["astaffSQL"].ConnectionString))
 				{
 					接続.Open();
 					using (SqlCommand command = new SqlCommand())
@@ -77,7 +77,7 @@ end
 			try
 			{
 				System.Collections.Generic.Dictionary<string, string> 置換変数 = new System.Collections.Generic.Dictionary<string, string>();
-				using (SqlConnection 接続 = new SqlConnection("Data Source=localhost;Initial Catalog=astaffSQL;Persist Security Info=True;User ID=sa;Password=YOUR_PASSWORD;"))
+				using (SqlConnection 接続 = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["astaffSQL"].ConnectionString))
 				{
 					接続.Open();
 					using (SqlCommand command = new SqlCommand())
@@ -149,7 +149,7 @@ end
 			try
 			{
 				System.Collections.Generic.Dictionary<string, string> 置換変数 = new System.Collections.Generic.Dictionary<string, string>();
-				using (SqlConnection 接続 = new SqlConnection("Data Source=localhost;Initial Catalog=astaffSQL;Persist Security Info=True;User ID=sa;Password=YOUR_PASSWORD;"))
+				using (SqlConnection 接続 = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["astaffSQL"].ConnectionString))
 				{
 					接続.Open();
 					using (SqlCommand command = new SqlCommand())

@@ -15,7 +15,7 @@ namespace DB更新ツール
                 //---------------------------------------------------------------
                 //接続
                 //---------------------------------------------------------------
-                SqlConnection cnx = new SqlConnection("Data Source=localhost;Initial Catalog=astaffSQL;Persist Security Info=True;User ID=sa;Password=<password>;");
+                SqlConnection cnx = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["astaffSQL"].ConnectionString);
 
                 SqlCommand cmd;
                 try

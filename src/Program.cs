@@ -77,7 +77,7 @@ namespace DB更新ツール
                 {
                 };
 
-                using (var connection = new SqlConnection(@"Data Source=localhost;Initial Catalog=dramevelSQL;Persist Security Info=True;User ID=sa;Password=<password>;"))
+                using (var connection = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["dramevelSQL"].ConnectionString))
                 {
                     connection.Open();
                     using (var cmd = new SqlCommand())
@@ -120,7 +120,7 @@ RECONFIGURE;
                 {
                 };
 
-                using (var connection = new SqlConnection(@"Data Source=localhost;Initial Catalog=dramevelSQL;Persist Security Info=True;User ID=sa;Password=<password>;"))
+                using (var connection = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["dramevelSQL"].ConnectionString))
                 {
                     connection.Open();
                     using (var cmd = new SqlCommand())
@@ -163,7 +163,7 @@ RECONFIGURE;
                 {
                 };
 
-                using (var connection = new SqlConnection(@"Data Source=localhost;Initial Catalog=dramevelSQL;Persist Security Info=True;User ID=sa;Password=<password>;"))
+                using (var connection = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["dramevelSQL"].ConnectionString))
                 {
                     connection.Open();
                     using (var cmd = new SqlCommand())
