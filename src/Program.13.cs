@@ -210,10 +210,10 @@ namespace DB更新ツール
                             "update 技術商品マスタ set 在庫数 = 1 where jan_cd2 = '1910005';\r\n" +
                             "update 技術商品マスタ set 在庫数 = 17 where jan_cd2 = '2B78000';\r\n" +
                             "update 技術商品マスタ set 在庫数 = 2 where jan_cd2 = '2B82000';\r\n" +
-                            "update 技術商品マスタ set 在庫数 = 10 where jan_cd2 = '2.00E+153';\r\n" +
-                            "update 技術商品マスタ set 在庫数 = 12 where jan_cd2 = '2.00E+238';\r\n" +
-                            "update 技術商品マスタ set 在庫数 = 6 where jan_cd2 = '2.00E+248';\r\n" +
-                            "update 技術商品マスタ set 在庫数 = 5 where jan_cd2 = '2.00E+289';\r\n" +
+                            "update 技術商品マスタ set 在庫数 = 10 where jan_cd2 = '2E00153';\r\n" +
+                            "update 技術商品マスタ set 在庫数 = 12 where jan_cd2 = '2E00238';\r\n" +
+                            "update 技術商品マスタ set 在庫数 = 6 where jan_cd2 = '2E00248';\r\n" +
+                            "update 技術商品マスタ set 在庫数 = 5 where jan_cd2 = '2E00289';\r\n" +
                             "update 技術商品マスタ set 在庫数 = 12 where jan_cd2 = '2E00375';\r\n" +
                             "update 技術商品マスタ set 在庫数 = 4 where jan_cd2 = '2E00384';\r\n" +
                             "update 技術商品マスタ set 在庫数 = 9 where jan_cd2 = '2E00554';\r\n" +

@@ -18,9 +18,9 @@ namespace DB更新ツール {
                 using (var conn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["astaffSQL"].ConnectionString)) {
                     conn.Open();
                     using (var command = new SqlCommand()) {
-                        // The join matches every row of the same 伝票コード whose numbering differs, so
-                        // if a 伝票コード has duplicate 行No values, which new number a row receives is
-                        // not determined.
+                        // The join matches each row to its own 行No within its 伝票コード, so if a
+                        // 伝票コード has duplicate 行No values, which new number a row receives is not
+                        // determined.
                         string procedureName = @"
 declare @店舗コード varchar(10); set @店舗コード = (select top 1 会員番号 from 管理テーブル);
 if @店舗コード like '0000271___'
@@ -30,7 +30,7 @@ UPDATE a SET a.行No = b.TEMP行No
     FROM 売上明細テーブル AS a 
     INNER JOIN ( 
 				  select ROW_NUMBER() OVER(PARTITION BY 伝票コード ORDER BY 行No) TEMP行No,* from 売上明細テーブル
-  ) AS b ON a.伝票コード = b.伝票コード  and a.行No != b.TEMP行No
+  ) AS b ON a.伝票コード = b.伝票コード  and a.行No = b.行No
   where a.伝票コード not in (select 伝票コード from 売上明細テーブル where 行No = 1)
 ; 
 
