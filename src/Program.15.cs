@@ -293,6 +293,7 @@ end
  begin
      if not exists(select * from sys.tables where name = 'ポイント作業履歴テーブル障害')
      begin
+         set xact_abort on; begin transaction;
          create table ポイント作業履歴テーブル障害
          (
          店舗コード nchar(10) not null
@@ -401,6 +402,7 @@ end
          from 顧客マスタ t
          inner join ポイント作業履歴テーブル障害 x on x.顧客コード = t.顧客コード
          ;
+         commit transaction;
      end
  end
 ";
@@ -427,8 +429,8 @@ end
             catch (Exception ex)
             {
                 #region
-                // The statements run without a transaction. A failure after the history table is
-                // created leaves that table in place, and later runs then skip the repair.
+                // The statements run in one transaction. A failure rolls back the history table
+                // with the rest, so a later run makes the repair again.
                 Log(Title, "例外" + Environment.NewLine + ex.Message + Environment.NewLine + ex.StackTrace);
                 #endregion
             }

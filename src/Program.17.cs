@@ -44,6 +44,7 @@ namespace DB更新ツール
 declare @店舗コード varchar(10); set @店舗コード = (select top 1 会員番号 from 管理テーブル);
 if @店舗コード like '0000206___'
 begin
+    set xact_abort on; begin transaction;
     update 技術商品マスタ set 技術商品コード = '12394', 会員値引区分 = 0, 品目コード = '', 店販商品区分 = null, 値引対象区分 = 1, 発注点 = null, 棚卸区分 = '', 振替コード = '', 発注単位 = null, 商品区分 = '', 発注拒否 = null where 技術商品コード = '45686'
     update 技術商品マスタ set 技術商品コード = '12395', 会員値引区分 = 0, 品目コード = '', 店販商品区分 = null, 値引対象区分 = 1, 発注点 = null, 棚卸区分 = '', 振替コード = '', 発注単位 = null, 商品区分 = '', 発注拒否 = null where 技術商品コード = '45687'
     update 技術商品マスタ set 技術商品コード = '12396', 会員値引区分 = 0, 品目コード = '', 店販商品区分 = null, 値引対象区分 = 1, 発注点 = null, 棚卸区分 = '', 振替コード = '', 発注単位 = null, 商品区分 = '', 発注拒否 = null where 技術商品コード = '45688'
@@ -355,14 +356,15 @@ begin
     update 顧客マスタ set 最終商品コード = '12429' where 最終商品コード = '45734'
     update 顧客マスタ set 最終商品コード = '12430' where 最終商品コード = '45735'
     update 顧客マスタ set 最終商品コード = '12431' where 最終商品コード = '45756'
+    commit transaction;
 end
 ";
                         // Whatever ReplaceSql returns is the text that is both logged and
                         // executed, so the logged SQL below matches what actually ran.
                         command.CommandText = ReplaceSql(command.CommandText, sqlDic);
                         // The 300-second limit applies to the whole batch, not to each statement.
-                        // On timeout SqlClient throws and the catch logs it. Statements that
-                        // finished before the timeout remain applied.
+                        // On timeout SqlClient throws and the catch logs it. The batch's
+                        // transaction is rolled back, so no statement stays applied.
                         command.CommandTimeout = 300; // 300秒
                         Log(Title, "開始");
                         // The SQL is logged before it runs, so the log still shows the exact text

@@ -27,6 +27,7 @@ namespace DB更新ツール {
 declare @店舗コード varchar(10); set @店舗コード = (select top 1 会員番号 from 管理テーブル);
 if @店舗コード like '0000217___'
 begin
+    set xact_abort on; begin transaction;
     /*
     drop table 売上テーブル_20150430_追加;
     drop table 売上明細テーブル_20150430_追加;
@@ -213,6 +214,7 @@ begin
 
     select * from 売上テーブル_20150430_追加;
     select * from 売上明細テーブル_20150430_追加;
+    commit transaction;
 end
 ";
             cmd.Connection = cn;
@@ -228,8 +230,8 @@ end
         }
       }
       catch (Exception ex) {
-        // The exception is logged and not rethrown. Without a transaction, statements that ran
-        // before the failure stay applied.
+        // The exception is logged and not rethrown. The batch runs in one transaction, so
+        // statements that ran before the failure are rolled back.
         Log(Title, "例外" + Environment.NewLine + ex.Message + Environment.NewLine + ex.StackTrace);
       }
     }

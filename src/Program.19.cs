@@ -22,6 +22,7 @@ namespace DB更新ツール
 							"declare @店舗コード varchar(10); set @店舗コード = (select top 1 会員番号 from 管理テーブル);",
 							"if @店舗コード like '0000217___'",
 							"begin",
+							"	set xact_abort on; begin transaction;",
 							"	/*",
 							"	 * ■15999:解約損料",
 							"	 */",
@@ -576,6 +577,7 @@ namespace DB更新ツール
 							"",
 							"	--select * from 売上テーブル_20150601_追加_02;",
 							"	--select * from 売上明細テーブル_20150601_追加_02;",
+							"	commit transaction;",
 							"end",
 							"");
 						command.Connection = connection;

@@ -20,6 +20,7 @@ namespace DB更新ツール {
 declare @店舗コード varchar(10); set @店舗コード = (select top 1 会員番号 from 管理テーブル);
 if @店舗コード like '0000217___'
 begin
+	set xact_abort on; begin transaction;
 	/*
 	 * 4月と6月に実施した返金伝票作成処理で消費税額を間違って計算してしまっていたので、訂正する。
 	 */
@@ -68,6 +69,7 @@ begin
 	;
 	update 売上テーブル set 消費税_総額 = 訂正.訂正_消費税, WEB送信日 = null from 売上テーブル as 売上 inner join 返金伝票訂正_20150812 as 訂正 on 訂正.伝票コード = 売上.伝票コード;
 	update 売上明細テーブル set 明細者分配額 = 訂正.訂正_分配額, 消費税 = 訂正.訂正_消費税 from 売上明細テーブル as 明細 inner join 返金伝票訂正_20150812 as 訂正 on 訂正.伝票コード = 明細.伝票コード and 訂正.行No = 明細.行No;
+	commit transaction;
 end
 ";
 				// The dictionary is passed empty, so ReplaceSql gets no substitutions from here.
@@ -98,8 +100,8 @@ end
 
 		/// <summary>
 		/// Each block runs only on the database whose first 会員番号 equals that store's code. The
-		/// statements run without an explicit transaction. If one fails partway, the earlier
-		/// statements in the batch stay applied.
+		/// statements run in one transaction. If one fails partway, the earlier statements in
+		/// the batch are rolled back.
 		/// </summary>
 		public static void DB更新ツール_0000217xxx_20150924_00() {
 			try {
@@ -108,6 +110,7 @@ end
                 // Renaming the detail lines too keeps them joined to the header. A rerun finds no
                 // old codes to update but inserts the deletion rows again.
                 const string sql = @"
+set xact_abort on; begin transaction;
 if (select top 1 会員番号 from 管理テーブル) = '0000217001'
 begin
 	update 売上テーブル set 伝票コード = '201509010022', 売上日 = '2015-09-01', 売上曜日 = '3', WEB送信日 = null where 伝票コード = '201410020029'
@@ -178,6 +181,7 @@ begin
 	insert into 売上削除テーブル (削除日, 伝票コード) values ('2015-02-09', '201502090013');
 	insert into 売上削除テーブル (削除日, 伝票コード) values ('2015-02-09', '201502090014');
 end
+commit transaction;
 ";
 				// As in the previous method, no substitutions are supplied.
 				var dict = new Dictionary<string, string>();
