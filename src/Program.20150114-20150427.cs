@@ -1,13 +1,6 @@
 using System;
-using System.Diagnostics;
 using System.Collections.Generic;
-using System.Windows.Forms;
-using System.Net.Sockets;
-using System.Xml.Schema;
-using System.Xml.Serialization;
-using System.Data.Odbc;
 using System.Data.SqlClient;
-using System.Data.SqlTypes;
 
 namespace DB更新ツール
 {

@@ -1,10 +1,6 @@
-using DB更新ツール.Properties;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using System.Diagnostics;
-using System.Linq;
-using System.Windows.Forms;
 
 namespace DB更新ツール
 {

@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
-using System.Linq;
-using DB更新ツール;
 using System.Data.SqlClient;
 
 namespace DB更新ツール

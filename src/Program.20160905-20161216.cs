@@ -1,11 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Data.OleDb;
 using System.Data.SqlClient;
-using System.Diagnostics;
-using System.Linq;
-using System.Net.Mail;
-using System.Windows.Forms;
 
 namespace DB更新ツール
 {

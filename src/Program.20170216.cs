@@ -1,11 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
-using System.Windows.Forms;
-
-
-using System.Security.Cryptography;
-
 using System.Data.SqlClient;
 
 namespace DB更新ツール

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using System.Windows.Forms;
-using Microsoft.VisualBasic;
-using System.IO.Ports;
 
 namespace DB更新ツール
 {

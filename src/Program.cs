@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using M=DB更新ツール.Program;
 using System.IO;
 
 namespace DB更新ツール
