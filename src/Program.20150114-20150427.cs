@@ -6,9 +6,6 @@ namespace DB更新ツール
 {
     static partial class Program
     {
-        // -------------------------------------
-        #region C-[機能]SQL版 SQL写経ユーティリティ SQLServer優先度を通常に戻す
-
         /*
          * $$BOOKMARK:1.0.1.0_00:20150114:$$
          * 新規区分がセットされていない伝票を修正する。
@@ -18,18 +15,17 @@ namespace DB更新ツール
         {
             try
             {
-                #region 準備、作業実行、片付け
                 Dictionary<string, string> 辞書 = new Dictionary<string, string>();
 
                 using (SqlConnection 接続 = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["astaffSQL"].ConnectionString))
                 {
                     接続.Open();
-                    using (SqlCommand 実行委託 = new SqlCommand())
+                    using (SqlCommand コマンド = new SqlCommand())
                     {
                         // The preview SELECTs sit inside SQL block comments, so the batch only
                         // runs the UPDATEs. Editing the update without the matching select makes
                         // the preview show different rows.
-                        string 成果物固有 = @"
+                        string SQL文 = @"
 /*
  ■新規区分がセットされていない伝票を修正する。
  select x.*, t.*
@@ -72,20 +68,19 @@ namespace DB更新ツール
  update プリペイド履歴テーブル set カード種別_2 = '99' where カード種別_2 between '01' and '52';
 ";
 
-                        実行委託.Connection = 接続;
-                        実行委託.CommandText = ReplaceSql(成果物固有, 辞書);
+                        コマンド.Connection = 接続;
+                        コマンド.CommandText = ReplaceSql(SQL文, 辞書);
                         // The timeout is 300 seconds, because a full-table update can exceed the
                         // default.
-                        実行委託.CommandTimeout = 300;
+                        コマンド.CommandTimeout = 300;
                         Log(Title, "開始");
-                        Log(Title, "SQL" + Environment.NewLine + 実行委託.CommandText);
+                        Log(Title, "SQL" + Environment.NewLine + コマンド.CommandText);
                         // The result is the row count of the whole batch, so it can cover more
                         // than one UPDATE.
-                        int 結果 = 実行委託.ExecuteNonQuery();
+                        int 結果 = コマンド.ExecuteNonQuery();
                         Log(Title, "完了 結果=[" + 結果 + "]");
                     }
                 }
-                #endregion
             }
             catch (Exception ex)
             {
@@ -95,8 +90,6 @@ namespace DB更新ツール
             }
         }
 
-        #endregion
-
         /*
          * $$BOOKMARK:1.0.1.0_00:20150427:$$
          * 顧客マスタの「その他4」と「その他5」に空文字列が入っているため検索がエラーになる問題を修正
@@ -105,18 +98,17 @@ namespace DB更新ツール
         {
             try
             {
-                #region 準備、作業実行、片付け
                 Dictionary<string, string> 辞書 = new Dictionary<string, string>();
 
                 using (SqlConnection 接続 = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["astaffSQL"].ConnectionString))
                 {
                     接続.Open();
-                    using (SqlCommand 実行委託 = new SqlCommand())
+                    using (SqlCommand コマンド = new SqlCommand())
                     {
                         // The store code is read from the first row of the management table, and
                         // the updates run only when it matches the pattern. Any other store
                         // executes the batch with no changes.
-                        string 成果物固有 = @"
+                        string SQL文 = @"
 /*
  * ■顧客マスタの「その他4」と「その他5」に空文字列が入っているため検索がエラーになる問題を修正
  */
@@ -128,16 +120,15 @@ begin
 end
 ";
 
-                        実行委託.Connection = 接続;
-                        実行委託.CommandText = ReplaceSql(成果物固有, 辞書);
-                        実行委託.CommandTimeout = 300;
+                        コマンド.Connection = 接続;
+                        コマンド.CommandText = ReplaceSql(SQL文, 辞書);
+                        コマンド.CommandTimeout = 300;
                         Log(Title, "開始");
-                        Log(Title, "SQL" + Environment.NewLine + 実行委託.CommandText);
-                        int 結果 = 実行委託.ExecuteNonQuery();
+                        Log(Title, "SQL" + Environment.NewLine + コマンド.CommandText);
+                        int 結果 = コマンド.ExecuteNonQuery();
                         Log(Title, "完了 結果=[" + 結果 + "]");
                     }
                 }
-                #endregion
             }
             catch (Exception ex)
             {

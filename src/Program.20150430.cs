@@ -11,7 +11,7 @@ namespace DB更新ツール {
     public static void DB更新ツール_0000217xxx_20150430_00() {
       
       try {
-        var 置換ダクト = new Dictionary<string, string>() {
+        var 置換辞書 = new Dictionary<string, string>() {
         };
         using (SqlConnection cn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["dramevelSQL"].ConnectionString))
         {
@@ -211,7 +211,7 @@ begin
 end
 ";
             cmd.Connection = cn;
-            cmd.CommandText = ReplaceSql(sql, 置換ダクト);
+            cmd.CommandText = ReplaceSql(sql, 置換辞書);
             // The limit is 300 seconds for the whole batch.
             cmd.CommandTimeout = 300;
             Log(Title, "開始");
@@ -235,7 +235,7 @@ end
     public static void DB更新ツール_0000217xxx_20150430_01() {
       
       try {
-        var 置換ダクト = new Dictionary<string, string>() {
+        var 置換辞書 = new Dictionary<string, string>() {
         };
         using (SqlConnection cn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["dramevelSQL"].ConnectionString))
         {
@@ -253,7 +253,7 @@ begin
 end
 ";
             cmd.Connection = cn;
-            cmd.CommandText = ReplaceSql(sql, 置換ダクト);
+            cmd.CommandText = ReplaceSql(sql, 置換辞書);
             cmd.CommandTimeout = 300;
             Log(Title, "開始");
             Log(Title, "SQL" + Environment.NewLine + cmd.CommandText);

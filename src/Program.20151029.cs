@@ -20,15 +20,15 @@ namespace DB更新ツール
 
                 // The using blocks dispose the connection and command on both the normal and the
                 // exception path. A run that stops partway leaves no connection open.
-                using (var sql = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["astaffSQL"].ConnectionString))
+                using (var connection = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["astaffSQL"].ConnectionString))
                 {
                     // If the server cannot be reached, this throws and goes straight to the catch,
                     // before "開始" is logged. A log with only "例外" and no "開始" means nothing was
                     // sent to the database.
-                    sql.Open();
+                    connection.Open();
                     using (var command = new SqlCommand())
                     {
-                        command.Connection = sql;
+                        command.Connection = connection;
 
                         #region 技術商品コード付け替え
 

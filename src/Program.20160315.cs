@@ -19,7 +19,7 @@ public static void DB更新ツール_0000231xxx_20160315_01()
 			// Only the first row of 管理テーブル decides the store. If that table is empty, @店舗コード is
 			// null, the like test fails and no row is changed. The pattern matches exactly ten
 			// characters beginning 0000231, for example 0000231045.
-			string cs =
+			string sql =
 @"
 declare @店舗コード varchar(10); set @店舗コード = (select top 1 会員番号 from 管理テーブル);
 if @店舗コード like '0000231___'
@@ -128,8 +128,8 @@ end
 ";
 			cm.Connection = cn;
 			// The SQL has no placeholders drawn from param, and param is empty, so the command
-			// text is expected to match cs.
-			cm.CommandText = ReplaceSql(cs, param);
+			// text is expected to match sql.
+			cm.CommandText = ReplaceSql(sql, param);
 			// Roughly a hundred updates run as one batch, so the timeout is raised to 300 seconds
 			// from the 30-second default.
 			cm.CommandTimeout = 300;

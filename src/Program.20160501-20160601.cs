@@ -104,10 +104,10 @@ end
                         // The returned count is the total rows changed by all updates in the
                         // batch. When the store check fails, no update runs, so the logged result
                         // reports no changed rows.
-                        var effected = command.ExecuteNonQuery();
+                        var affected = command.ExecuteNonQuery();
                         // Logged only after the batch returns. If the log shows 開始 with no
                         // matching 完了, the batch threw or the process stopped.
-                        Log(Title, "完了 結果=[" + effected + "]");
+                        Log(Title, "完了 結果=[" + affected + "]");
                     }
                 }
             }
@@ -158,8 +158,8 @@ end
                         Log(Title, "SQL" + Environment.NewLine + command.CommandText);
                         // Returns 1 per matching product row when the store matches. A result of 0
                         // rows means no product has that jan_cd2 value.
-                        var effected = command.ExecuteNonQuery();
-                        Log(Title, "完了 結果=[" + effected + "]");
+                        var affected = command.ExecuteNonQuery();
+                        Log(Title, "完了 結果=[" + affected + "]");
                     }
                 }
             }
@@ -400,8 +400,8 @@ end
                         // The count includes the reset of every customer row plus each listed
                         // update. It is therefore larger than the number of tier assignments in
                         // the lists.
-                        var effected = command.ExecuteNonQuery();
-                        Log(Title, "完了 結果=[" + effected + "]");
+                        var affected = command.ExecuteNonQuery();
+                        Log(Title, "完了 結果=[" + affected + "]");
                     }
                 }
             }

@@ -10,7 +10,7 @@ namespace DB更新ツール
 		{
 			try
 			{
-				var sqlFormatArguments = new Dictionary< string, string >();
+				var dictionary = new Dictionary< string, string >();
 
 				using(var cn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["dramevelSQL"].ConnectionString))
 				using(var cm = new SqlCommand())
@@ -35,14 +35,14 @@ values
 
 end
 "
-						, sqlFormatArguments);
+						, dictionary);
 					// Five minutes, in seconds.
 					cm.CommandTimeout = 60 * 5;
 					Log(Title, "開始");
 					Log(Title, "SQL" + Environment.NewLine + cm.CommandText);
 					// Result counts inserted rows, 2 on a matching store.
 					var result = cm.ExecuteNonQuery();
-					Log(Title, "完了" + " 結果=[" + result + "]");
+					Log(Title, "完了 結果=[" + result + "]");
 				}
 			}
 			catch(Exception ex)

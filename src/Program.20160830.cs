@@ -10,7 +10,7 @@ namespace DB更新ツール
         {
             try
             {
-                Dictionary<string, string> keys = new Dictionary<string, string>();
+                Dictionary<string, string> dictionary = new Dictionary<string, string>();
 
                 //---------------------------------------------------------------
                 //接続
@@ -80,9 +80,9 @@ end
                     try
                     {
                         cmd.Connection = cnx;
-                        // keys is always empty here, so the SQL goes through ReplaceSql with no
-                        // keys to substitute.
-                        cmd.CommandText = ReplaceSql(sql, keys);
+                        // dictionary is always empty here, so the SQL goes through ReplaceSql with no
+                        // values to substitute.
+                        cmd.CommandText = ReplaceSql(sql, dictionary);
                         // Allows up to 300 seconds for the whole batch, in place of the default
                         // 30.
                         cmd.CommandTimeout = 300;

@@ -478,11 +478,11 @@ end
                         // With row counts on, the return value is the sum of rows affected across
                         // the counted statements. That includes the rows copied by select into as
                         // well as the rows updated.
-                        int afx = cmd.ExecuteNonQuery();
+                        int result = cmd.ExecuteNonQuery();
 
                         // Because the result mixes the copied-row count with the updated-row
                         // count, it cannot be read directly as the number of products changed.
-                        Log(Title, "完了 結果=[" + afx + "]");
+                        Log(Title, "完了 結果=[" + result + "]");
                     }
                 }
             }

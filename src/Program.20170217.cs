@@ -19,7 +19,7 @@ namespace DB更新ツール
             // and any SQL error raised by the batch. None of them reaches the caller.
             try
             {
-                const string 置き換え文字列 = @"
+                const string SQL文 = @"
 declare @店舗コード varchar(10); set @店舗コード = (select top 1 会員番号 from 管理テーブル);
 if @店舗コード like '0000247%'
 begin
@@ -449,49 +449,49 @@ end
 
                 // The using blocks close and dispose the command and the connection before the
                 // catch below runs, including when Open or the execution throws.
-                using (var SqlConnection = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["astaffSQL"].ConnectionString))
+                using (var 接続 = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["astaffSQL"].ConnectionString))
                 {
                     // If the server cannot be reached, Open throws. The exception goes straight to
                     // the catch, and nothing has been logged for this run yet.
-                    SqlConnection.Open();
+                    接続.Open();
 
-                    using (var SqlCommand = new SqlCommand())
+                    using (var コマンド = new SqlCommand())
                     {
-                        SqlCommand.Connection = SqlConnection;
+                        コマンド.Connection = 接続;
                         // The text that runs is the output of ReplaceSql, not the literal above.
                         // The SQL log line further down reads CommandText after this assignment,
                         // so it records what was actually sent.
-                        SqlCommand.CommandText = ReplaceSql(置き換え文字列, 置き換え設定);
+                        コマンド.CommandText = ReplaceSql(SQL文, 置き換え設定);
 
                         // This is 300 seconds, ten times the default of 30. It gives the long list
                         // of single-row updates room to finish. If the batch takes longer, the
                         // client gives up and a timeout exception is logged. Updates that had
                         // already completed by then stay applied.
-                        SqlCommand.CommandTimeout = 300;
+                        コマンド.CommandTimeout = 300;
 
                         // The start entry is written only after the connection is open. A failed
                         // Open therefore leaves only an exception entry, with no start entry
                         // before it.
                         Log(Title, "開始");
-                        Log(Title, "SQL" + Environment.NewLine + SqlCommand.CommandText);
+                        Log(Title, "SQL" + Environment.NewLine + コマンド.CommandText);
                         // The result is the total number of rows changed across all update
                         // statements in the batch. For example, if 3 barcodes match one row each
                         // and the fold moves 10 rows, the log shows 13. When the store code does
                         // not match and no update runs, ExecuteNonQuery returns -1, not 0.
                         // Assigning the variable with a select does not add to the count.
-                        var 結果 = SqlCommand.ExecuteNonQuery();
+                        var 結果 = コマンド.ExecuteNonQuery();
                         // The completion entry appears only when the whole batch has run without
                         // raising an exception. Its count is the one described above.
                         Log(Title, "完了 結果=[" + 結果 + "]");
                     }
                 }
             }
-            catch (Exception aException)
+            catch (Exception ex)
             {
                 // The exception is logged and then dropped, so the method ends as if it had
                 // finished. Both the message and the stack trace are written, each on its own
                 // line, after the 例外 label.
-                Log(Title, "例外" +　Environment.NewLine　+ aException.Message + Environment.NewLine + aException.StackTrace);
+                Log(Title, "例外" + Environment.NewLine + ex.Message + Environment.NewLine + ex.StackTrace);
             }
         }
     }

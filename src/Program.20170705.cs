@@ -22,7 +22,7 @@ namespace DB更新ツール
 					// The pattern nulls any birth year not four digits starting 1 or 2, including
 					// empty strings; NULL is treated as empty, so already-null rows are rewritten
 					// too.
-					var sCmd = @"
+					var sql = @"
 declare @店舗コード varchar(10); set @店舗コード = (select top 1 会員番号 from 管理テーブル);
 if @店舗コード like '0000027___'
 begin
@@ -31,7 +31,7 @@ update 顧客マスタ set 誕生年 = null where isnull(誕生年, '') not like
 
 end
 ";
-	                cm.CommandText = ReplaceSql(sCmd,p);
+	                cm.CommandText = ReplaceSql(sql,p);
 	                cm.CommandTimeout = 300;
 	                Log(Title, "開始");
 	                Log(Title, "SQL" + Environment.NewLine + cm.CommandText);

@@ -23,7 +23,7 @@ namespace DB更新ツール
             {
                 // This stays empty. Every code the SQL needs is written inline in the batch, so
                 // there is nothing to fill in.
-                var var_replaceDictionary = new Dictionary<string, string>();
+                var replaceDictionary = new Dictionary<string, string>();
 
                 // The connection always targets the instance on the same machine, so the tool has
                 // to run on the store's own server. The using block disposes the connection even
@@ -579,7 +579,7 @@ end
                         comm.Connection = conn;
                         // Because the dictionary is empty, the text passed on and logged below is
                         // built from the literal batch above.
-                        comm.CommandText = ReplaceSql(sql, var_replaceDictionary);
+                        comm.CommandText = ReplaceSql(sql, replaceDictionary);
 
                         // The batch runs several hundred single-row statements in one command. The
                         // timeout is raised from the 30-second default to 300 seconds, which is
@@ -600,11 +600,11 @@ end
                         // check fails, no update or delete runs and the result is -1. A second run
                         // on the same store gives a smaller total, because the deletes no longer
                         // find their rows.
-                        int answer = comm.ExecuteNonQuery();
+                        int result = comm.ExecuteNonQuery();
                         // The logged count is the only sign of how much was changed. -1 means the
                         // database was not the 0000271 store. A positive number means the updates
                         // and deletes were applied.
-                        Log(Title, "完了 結果=[" + answer + "]");
+                        Log(Title, "完了 結果=[" + result + "]");
                     }
                 }
             }

@@ -20,7 +20,7 @@ namespace DB更新ツール {
                         // The join matches each row to its own 行No within its 伝票コード, so if a
                         // 伝票コード has duplicate 行No values, which new number a row receives is not
                         // determined.
-                        string procedureName = @"
+                        string sql = @"
 declare @店舗コード varchar(10); set @店舗コード = (select top 1 会員番号 from 管理テーブル);
 if @店舗コード like '0000271___'
 begin
@@ -36,7 +36,7 @@ UPDATE a SET a.行No = b.TEMP行No
 end
 ";
                         command.Connection = conn;
-                        command.CommandText = ReplaceSql(procedureName, mapParam);
+                        command.CommandText = ReplaceSql(sql, mapParam);
                         command.CommandTimeout = 300;
                         Log(Title, "開始");
                         Log(Title, "SQL" + Environment.NewLine + command.CommandText);
@@ -64,7 +64,7 @@ end
                     using (var command = new SqlCommand()) {
                         // string.Format is called with no arguments, so any brace added to this
                         // SQL will throw a FormatException.
-                        string procedureName = string.Format(@"
+                        string sql = string.Format(@"
 declare @店舗コード varchar(10); set @店舗コード = (select top 1 会員番号 from 管理テーブル);
 if @店舗コード like '0000247%'
 begin
@@ -76,7 +76,7 @@ BACKUP DATABASE astaffSQL
 end
 ");
                         command.Connection = conn;
-                        command.CommandText = ReplaceSql(procedureName, mapParam);
+                        command.CommandText = ReplaceSql(sql, mapParam);
                         command.CommandTimeout = 300;
                         Log(Title, "開始");
                         Log(Title, "SQL" + Environment.NewLine + command.CommandText);
@@ -98,7 +98,7 @@ end
                 using (var conn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["astaffSQL"].ConnectionString)) {
                     conn.Open();
                     using (var command = new SqlCommand()) {
-                        string procedureName = string.Format(@"
+                        string sql = string.Format(@"
 declare @店舗コード varchar(10); set @店舗コード = (select top 1 会員番号 from 管理テーブル);
 if @店舗コード like '0000247%'
 begin
@@ -110,7 +110,7 @@ BACKUP DATABASE astaffSQL
 end
 ");
                         command.Connection = conn;
-                        command.CommandText = ReplaceSql(procedureName, mapParam);
+                        command.CommandText = ReplaceSql(sql, mapParam);
                         command.CommandTimeout = 300;
                         Log(Title, "開始");
                         Log(Title, "SQL" + Environment.NewLine + command.CommandText);
@@ -129,7 +129,7 @@ end
                 using (var conn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["astaffSQL"].ConnectionString)) {
                     conn.Open();
                     using (var command = new SqlCommand()) {
-                        string procedureName = string.Format(@"
+                        string sql = string.Format(@"
 declare @店舗コード varchar(10); set @店舗コード = (select top 1 会員番号 from 管理テーブル);
 if @店舗コード like '0000247%'
 begin
@@ -141,7 +141,7 @@ BACKUP DATABASE astaffSQL
 end
 ");
                         command.Connection = conn;
-                        command.CommandText = ReplaceSql(procedureName, mapParam);
+                        command.CommandText = ReplaceSql(sql, mapParam);
                         command.CommandTimeout = 300;
                         Log(Title, "開始");
                         Log(Title, "SQL" + Environment.NewLine + command.CommandText);
@@ -162,7 +162,7 @@ end
                     using (var command = new SqlCommand()) {
                         // COMPRESSION fails on SQL Server editions that do not support backup
                         // compression, and the exception is then only logged.
-                        string procedureName = string.Format(@"
+                        string sql = string.Format(@"
 declare @店舗コード varchar(10); set @店舗コード = (select top 1 会員番号 from 管理テーブル);
 if @店舗コード like '0000247%'
 begin
@@ -174,7 +174,7 @@ BACKUP DATABASE astaffSQL
 end
 ");
                         command.Connection = conn;
-                        command.CommandText = ReplaceSql(procedureName, mapParam);
+                        command.CommandText = ReplaceSql(sql, mapParam);
                         command.CommandTimeout = 300;
                         Log(Title, "開始");
                         Log(Title, "SQL" + Environment.NewLine + command.CommandText);
@@ -200,12 +200,12 @@ end
                         // culture, so its format is not fixed. Removing separators gives one name
                         // per second, and running the job twice in the same second makes SELECT
                         // INTO fail because the table already exists, which aborts the batch.
-                        string backupKey = "技術商品マスタ_" + DateTime.Now.ToString().Replace("/", "").Replace("-", "").Replace(" ", "").Replace(":", "");
+                        string backupTable = "技術商品マスタ_" + DateTime.Now.ToString().Replace("/", "").Replace("-", "").Replace(" ", "").Replace(":", "");
                         // The "is null" condition keeps flags that were already set, and the last
                         // UPDATE makes 値引対象区分 equal to ポイント対象外FLG on every row, not just the ones
                         // changed here. Its isnull(..., '') treats NULL and empty as the same
                         // value.
-                        string procedureName = string.Format(@"
+                        string sql = string.Format(@"
 declare @店舗コード varchar(10); set @店舗コード = (select top 1 会員番号 from 管理テーブル);
 if @店舗コード like '0000247%'
 begin
@@ -221,9 +221,9 @@ update 技術商品マスタ set ポイント対象外FLG = 1, 値引対象区�
 update 技術商品マスタ set 値引対象区分 = ポイント対象外FLG where isnull(値引対象区分, '') != isnull(ポイント対象外FLG, '');
 
 end
-", backupKey);
+", backupTable);
                         command.Connection = conn;
-                        command.CommandText = ReplaceSql(procedureName, mapParam);
+                        command.CommandText = ReplaceSql(sql, mapParam);
                         // The 300-second limit covers the copy and all the updates together, and
                         // the copy is not undone if a later statement fails.
                         command.CommandTimeout = 300;
