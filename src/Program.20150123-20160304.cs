@@ -241,28 +241,22 @@ end
                         // This is in seconds. It allows five minutes for the batch, against the
                         // 30-second default.
                         cm.CommandTimeout = 300;
-                        #region
                         Log(Title, "開始");
                         // The SQL is logged before it runs, so the log shows what was attempted
                         // even when execution throws.
                         Log(Title, "SQL" + Environment.NewLine + cm.CommandText);
-                        #endregion
                         // The result is the row count reported by the statements in the batch. It
                         // gives only a total, not a count per statement or per item.
                         var result = cm.ExecuteNonQuery();
-                        #region
                         Log(Title, "完了 結果=[" + result + "]");
-                        #endregion
                     }
                 }
             }
             catch (Exception ex)
             {
-                #region
                 // Only the message and stack trace are kept. The updates finished before the error
                 // are not rolled back, because no transaction is opened.
                 Log(Title, "例外" + Environment.NewLine + ex.Message + Environment.NewLine + ex.StackTrace);
-                #endregion
             }
         }
         #endregion
@@ -412,27 +406,21 @@ end
                         // This gives five minutes for the insert-select and the four updates,
                         // which scan the sales and detail tables.
                         cm.CommandTimeout = 300;
-                        #region
                         Log(Title, "開始");
                         Log(Title, "SQL" + Environment.NewLine + cm.CommandText);
-                        #endregion
                         // The count returned adds together the history rows inserted and every row
                         // touched by the later updates, so it is not the number of corrected
                         // sales.
                         var result = cm.ExecuteNonQuery();
-                        #region
                         Log(Title, "完了 結果=[" + result + "]");
-                        #endregion
                     }
                 }
             }
             catch (Exception ex)
             {
-                #region
                 // The statements run in one transaction. A failure rolls back the history table
                 // with the rest, so a later run makes the repair again.
                 Log(Title, "例外" + Environment.NewLine + ex.Message + Environment.NewLine + ex.StackTrace);
-                #endregion
             }
         }
         #endregion
@@ -463,24 +451,18 @@ end
                         cm.Connection = cn;
                         cm.CommandText = ReplaceSql(SQL, ps);
                         cm.CommandTimeout = 300;
-                        #region
                         Log(Title, "開始");
                         Log(Title, "SQL" + Environment.NewLine + cm.CommandText);
-                        #endregion
                         // The result is expected to be 1 when the record exists and the store
                         // matches, and 0 otherwise.
                         var result = cm.ExecuteNonQuery();
-                        #region
                         Log(Title, "完了 結果=[" + result + "]");
-                        #endregion
                     }
                 }
             }
             catch (Exception ex)
             {
-                #region
                 Log(Title, "例外" + Environment.NewLine + ex.Message + Environment.NewLine + ex.StackTrace);
-                #endregion
             }
         }
         #endregion

@@ -700,7 +700,7 @@ namespace DB更新ツール
                         cmd.Connection = con;
                         // The dictionary is passed with no entries. Whatever ReplaceSql returns is
                         // what gets executed and what the next log line records.
-                        cmd.CommandText = (ReplaceSql(Sql, 標準置換));
+                        cmd.CommandText = ReplaceSql(Sql, 標準置換);
                         // 300 seconds, ten times the 30-second default, gives the single round
                         // trip with several hundred updates room to finish. If it still runs over,
                         // SqlClient throws a SqlException that ends in the catch. Updates already
@@ -723,7 +723,7 @@ namespace DB更新ツール
                         var execCnt = cmd.ExecuteNonQuery();
                         // This is reached only when ExecuteNonQuery returns without throwing. A
                         // log that shows 開始 and SQL but no 完了 means the run ended in the catch.
-                        Log(Title, "完了" + " 結果=[" + execCnt + "]"); //出力
+                        Log(Title, "完了 結果=[" + execCnt + "]"); //出力
                     }
                 }
             }

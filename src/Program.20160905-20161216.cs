@@ -17,7 +17,7 @@ namespace DB更新ツール
 			// successful one.
 			try
 			{
-				System.Collections.Generic.Dictionary<string, string> 置換変数 = new System.Collections.Generic.Dictionary<string, string>();
+				Dictionary<string, string> 置換変数 = new Dictionary<string, string>();
 				using (SqlConnection 接続 = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["astaffSQL"].ConnectionString))
 				{
 					接続.Open();
@@ -71,7 +71,7 @@ end
 		{
 			try
 			{
-				System.Collections.Generic.Dictionary<string, string> 置換変数 = new System.Collections.Generic.Dictionary<string, string>();
+				Dictionary<string, string> 置換変数 = new Dictionary<string, string>();
 				using (SqlConnection 接続 = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["astaffSQL"].ConnectionString))
 				{
 					接続.Open();
@@ -143,7 +143,7 @@ end
 		{
 			try
 			{
-				System.Collections.Generic.Dictionary<string, string> 置換変数 = new System.Collections.Generic.Dictionary<string, string>();
+				Dictionary<string, string> 置換変数 = new Dictionary<string, string>();
 				using (SqlConnection 接続 = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["astaffSQL"].ConnectionString))
 				{
 					接続.Open();
